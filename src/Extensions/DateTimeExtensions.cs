@@ -1,0 +1,119 @@
+/*
+ * Converts DateTime and DateTimeOffset values into a program's time zone. It asks the registered
+ * ILookupService for the program and passes its TimeZone to TimeZoneInfo.FindSystemTimeZoneById,
+ * so that service must be registered first. The setters replace one field by adding the target
+ * value and then subtracting the current one. They rewrap any failure with the value and the
+ * target in the message.
+ */
+using System;
+using CysaRio.Framework.Services;
+
+namespace CysaRio.Framework.Extensions {
+    public static class DateTimeExtensions {
+        public static DateTimeOffset ToProgramTime(this DateTime date, int programId) {
+            dynamic program = ServiceLocator.Instance().GetService<ILookupService>().GetProgram(programId);
+            var timeZoneConst = program.TimeZone;
+            TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(timeZoneConst);
+
+            var year = date.Year;
+            var month = date.Month;
+            var day = date.Day;
+            var hour = date.Hour;
+            var minute = date.Minute;
+            var second = date.Second;
+            var millisecond = date.Millisecond;
+
+            // An Unspecified value keeps its wall-clock fields and gets the zone's BaseUtcOffset,
+            // which does not move with daylight saving, so 14:00 in a zone with base offset -05:00
+            // becomes 14:00 -05:00.
+            if (date.Kind == DateTimeKind.Unspecified) {
+                return new DateTimeOffset(year, month, day, hour, minute, second, millisecond, timeZone.BaseUtcOffset);
+            } else {
+                // Utc and Local values are converted as instants, so their clock fields change to
+                // the zone's time.
+                return TimeZoneInfo.ConvertTime(date, timeZone);
+            }
+        }
+
+        public static DateTimeOffset ToProgramTime(this DateTimeOffset date, int programId) {
+            dynamic program = ServiceLocator.Instance().GetService<ILookupService>().GetProgram(programId);
+            var timeZoneConst = program.TimeZone;
+            TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(timeZoneConst);
+            return TimeZoneInfo.ConvertTime(date, timeZone);
+        }
+
+        /// <summary>
+        /// The net shift is the target month minus the current month. March 15 set to 7 goes to
+        /// October 15, then back 3 months to July 15. A day past the target month's end is clamped:
+        /// January 31 set to 2 gives February 28 or 29.
+        /// </summary>
+        public static DateTimeOffset SetMonth(this DateTimeOffset dto, int month) {
+            try {
+                if (dto.Month == month) return dto;
+                var diff = dto.Month * -1;
+                return dto.AddMonths(month).AddMonths(diff);
+            } catch (Exception ex) {
+                throw new Exception(String.Format("Cant set {0} month to {1}", dto, month), ex);
+            }
+        }
+
+        /// <summary>
+        /// Works the same way, so a day past the month's end rolls forward: February 10 of a
+        /// non-leap year set to 31 lands on March 3.
+        /// </summary>
+        public static DateTimeOffset SetDay(this DateTimeOffset dto, int day) {
+            try {
+                if (dto.Day == day) return dto;
+                var diff = dto.Day * -1;
+                return dto.AddDays(day).AddDays(diff);
+            } catch (Exception ex) {
+                throw new Exception(String.Format("Cant set {0} day to {1}", dto, day), ex);
+            }
+        }
+
+        public static DateTimeOffset SetYear(this DateTimeOffset dto, int year) {
+            try {
+                if (dto.Year == year) return dto;
+                var diff = dto.Year * -1;
+                return dto.AddYears(year).AddYears(diff);
+            } catch (Exception ex) {
+                throw new Exception(String.Format("Cant set {0} year to {1}", dto, year), ex);
+            }
+        }
+
+        /// <summary>
+        /// Uses the same add-then-subtract step: 10:30 set to 14 goes to 00:30 the next day, then
+        /// back 10 hours to 14:30.
+        /// </summary>
+        public static DateTimeOffset SetHour(this DateTimeOffset dto, int hour) {
+            try {
+                if (dto.Hour == hour) return dto;
+                var diff = dto.Hour * -1;
+                return dto.AddHours(hour).AddHours(diff);
+            } catch (Exception ex) {
+                throw new Exception(String.Format("Cant set {0} hour to {1}", dto, hour), ex);
+            }
+        }
+
+        public static DateTimeOffset SetMinute(this DateTimeOffset dto, int minute) {
+            try {
+                if (dto.Minute == minute) return dto;
+                var diff = dto.Minute * -1;
+                return dto.AddMinutes(minute).AddMinutes(diff);
+            } catch (Exception ex) {
+                throw new Exception(String.Format("Cant set {0} minute to {1}", dto, minute), ex);
+            }
+        }
+
+        public static DateTimeOffset SetSecond(this DateTimeOffset dto, int seconds) {
+            try {
+                if (dto.Second == seconds) return dto;
+                var diff = dto.Second * -1;
+                return dto.AddSeconds(seconds).AddSeconds(diff);
+
+            } catch (Exception ex) {
+                throw new Exception(String.Format("Cant set {0} seconds to {1}", dto, seconds), ex);
+            }
+        }
+    }
+}
