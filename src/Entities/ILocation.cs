@@ -1,0 +1,7 @@
+/*
+ * Location listed by quote id; an agency office is a location too.
+ */
+namespace CysaRio.Framework.Entities {
+    public interface ILocation {
+    }
+}

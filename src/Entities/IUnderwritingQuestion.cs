@@ -1,0 +1,7 @@
+/*
+ * Underwriting question answered on a quote, listed by quote id.
+ */
+namespace CysaRio.Framework.Entities {
+    public interface IUnderwritingQuestion {
+    }
+}
