@@ -31,7 +31,7 @@ namespace CysaRio.Framework.Extensions {
             } else {
                 // Utc and Local values are converted as instants, so their clock fields change to
                 // the zone's time.
-                return TimeZoneInfo.ConvertTime(date, timeZone);
+                return TimeZoneInfo.ConvertTime(new DateTimeOffset(date), timeZone);
             }
         }
 
