@@ -17,7 +17,6 @@ namespace CysaRio.Framework.Tests {
 
         public object GetProgram(int id) {
             dynamic program = new ExpandoObject();
-            program.ProgramId = id;
             program.TimeZone = timeZone;
             return program;
         }
