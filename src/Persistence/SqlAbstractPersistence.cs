@@ -8,7 +8,7 @@ namespace CysaRio.Framework.Persistence {
     public abstract class SqlAbstractPersistence : AbstractPersistence {
         public override abstract string CacheKey { get; }
         public override abstract int Minutes { get; }
-        private SqlDataHelper _dbHelper;
+        private SqlDataHelper _dbHelper = new SqlDataHelper();
 
         public virtual SqlDataHelper DbHelper {
             get { return _dbHelper; }

@@ -23,6 +23,11 @@ namespace CysaRio.Framework.Tests {
         public override SqlDataHelper DbHelper { get { return helper; } }
     }
 
+    public class SqlAgencyStore : SqlAbstractPersistence {
+        public override string CacheKey { get { return "sql-agencies"; } }
+        public override int Minutes { get { return 5; } }
+    }
+
     public class PersistenceTests {
         [Fact]
         public void AStoreKeepsItemsByIntAndStringIdUntilRemoved() {
@@ -76,13 +81,14 @@ namespace CysaRio.Framework.Tests {
         }
 
         [Fact]
-        public void ASqlStoreCachesAndExposesItsOwnDbHelper() {
+        public void ASqlStoreCachesAndHasADbHelperOfItsOwnOrTheBases() {
             var store = new SqlQuoteStore();
             store.ToCache(50, "sql");
 
             Assert.Equal("sql", new SqlQuoteStore().FromCache<string>(50));
             Assert.Null(new QuoteStore().FromCache<string>(50));
             Assert.NotNull(((SqlAbstractPersistence)store).DbHelper);
+            Assert.NotNull(new SqlAgencyStore().DbHelper);
         }
     }
 }
