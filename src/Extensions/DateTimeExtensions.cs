@@ -1,9 +1,9 @@
 /*
  * Converts DateTime and DateTimeOffset values into a program's time zone. It asks the registered
  * ILookupService for the program and passes its TimeZone to TimeZoneInfo.FindSystemTimeZoneById,
- * so that service must be registered first. The setters replace one field by adding the target
- * value and then subtracting the current one. They rewrap any failure with the value and the
- * target in the message.
+ * so that service must be registered first. The setters replace one field by shifting it by the
+ * target value less the current one. They rewrap any failure with the value and the target in
+ * the message.
  */
 using System;
 using CysaRio.Framework.Services;
@@ -23,11 +23,10 @@ namespace CysaRio.Framework.Extensions {
             var second = date.Second;
             var millisecond = date.Millisecond;
 
-            // An Unspecified value keeps its wall-clock fields and gets the zone's BaseUtcOffset,
-            // which does not move with daylight saving, so 14:00 in a zone with base offset -05:00
-            // becomes 14:00 -05:00.
+            // An Unspecified value keeps its wall-clock fields and gets the zone's offset on that
+            // date, daylight saving included, so 14:00 on July 1 in New York becomes 14:00 -04:00.
             if (date.Kind == DateTimeKind.Unspecified) {
-                return new DateTimeOffset(year, month, day, hour, minute, second, millisecond, timeZone.BaseUtcOffset);
+                return new DateTimeOffset(year, month, day, hour, minute, second, millisecond, timeZone.GetUtcOffset(date));
             } else {
                 // Utc and Local values are converted as instants, so their clock fields change to
                 // the zone's time.
@@ -43,23 +42,23 @@ namespace CysaRio.Framework.Extensions {
         }
 
         /// <summary>
-        /// The net shift is the target month minus the current month. March 15 set to 7 goes to
-        /// October 15, then back 3 months to July 15. A day past the target month's end is clamped:
+        /// The net shift is the target month minus the current month, added at once: March 15 set to
+        /// 7 goes forward 4 months to July 15. A day past the target month's end is clamped:
         /// January 31 set to 2 gives February 28 or 29.
         /// </summary>
         public static DateTimeOffset SetMonth(this DateTimeOffset dto, int month) {
             try {
                 if (dto.Month == month) return dto;
                 var diff = dto.Month * -1;
-                return dto.AddMonths(month).AddMonths(diff);
+                return dto.AddMonths(month + diff);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} month to {1}", dto, month), ex);
             }
         }
 
         /// <summary>
-        /// Works the same way, so a day past the month's end rolls forward: February 10 of a
-        /// non-leap year set to 31 lands on March 3.
+        /// Adds the target day and subtracts the current one, so a day past the month's end rolls
+        /// forward: February 10 of a non-leap year set to 31 lands on March 3.
         /// </summary>
         public static DateTimeOffset SetDay(this DateTimeOffset dto, int day) {
             try {
@@ -75,7 +74,7 @@ namespace CysaRio.Framework.Extensions {
             try {
                 if (dto.Year == year) return dto;
                 var diff = dto.Year * -1;
-                return dto.AddYears(year).AddYears(diff);
+                return dto.AddYears(year + diff);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} year to {1}", dto, year), ex);
             }

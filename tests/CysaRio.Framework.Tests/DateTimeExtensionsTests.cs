@@ -14,11 +14,13 @@ namespace CysaRio.Framework.Tests {
         }
 
         [Fact]
-        public void ToProgramTimeKeepsTheClockOfAnUnspecifiedDateWithTheBaseOffset() {
+        public void ToProgramTimeKeepsTheClockOfAnUnspecifiedDateWithTheZonesOffsetOnThatDate() {
             var summer = new DateTime(2026, 7, 1, 14, 0, 0, DateTimeKind.Unspecified);
+            var winter = new DateTime(2026, 1, 1, 14, 0, 0, DateTimeKind.Unspecified);
 
-            Assert.Equal(new DateTimeOffset(2026, 7, 1, 14, 0, 0, TimeSpan.FromHours(-5)), summer.ToProgramTime(1));
-            Assert.Equal(TimeSpan.FromHours(-5), summer.ToProgramTime(1).Offset);
+            Assert.Equal(new DateTimeOffset(2026, 7, 1, 14, 0, 0, TimeSpan.FromHours(-4)), summer.ToProgramTime(1));
+            Assert.Equal(TimeSpan.FromHours(-4), summer.ToProgramTime(1).Offset);
+            Assert.Equal(TimeSpan.FromHours(-5), winter.ToProgramTime(1).Offset);
         }
 
         [Fact]
@@ -55,15 +57,17 @@ namespace CysaRio.Framework.Tests {
             Assert.Equal(new DateTime(2026, 2, 28), new DateTimeOffset(2026, 1, 31, 0, 0, 0, TimeSpan.Zero).SetMonth(2).Date);
             Assert.Equal(new DateTime(2024, 2, 29), new DateTimeOffset(2024, 1, 31, 0, 0, 0, TimeSpan.Zero).SetMonth(2).Date);
             Assert.Equal(new DateTime(2026, 3, 3), new DateTimeOffset(2026, 2, 10, 0, 0, 0, TimeSpan.Zero).SetDay(31).Date);
+            Assert.Equal(new DateTime(2027, 4, 30), new DateTimeOffset(2027, 10, 31, 0, 0, 0, TimeSpan.Zero).SetMonth(4).Date);
+            Assert.Equal(new DateTime(2004, 2, 29), new DateTimeOffset(2096, 2, 29, 0, 0, 0, TimeSpan.Zero).SetYear(2004).Date);
         }
 
         [Fact]
         public void ASetterFailureIsRethrownWithTheValueAndTarget() {
             var last = new DateTimeOffset(9999, 12, 31, 0, 0, 0, TimeSpan.Zero);
 
-            var error = Assert.Throws<Exception>(() => last.SetYear(1));
+            var error = Assert.Throws<Exception>(() => last.SetYear(0));
             Assert.StartsWith("Cant set ", error.Message);
-            Assert.EndsWith(" year to 1", error.Message);
+            Assert.EndsWith(" year to 0", error.Message);
             Assert.IsType<ArgumentOutOfRangeException>(error.InnerException);
         }
     }
