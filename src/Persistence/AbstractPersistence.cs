@@ -46,8 +46,8 @@ namespace CysaRio.Framework.Persistence {
             return cacheItem;
         }
 
-        public void ToCache<T>(int identitifer, T item, int minutes = 0) {
-            ToCache(identitifer.ToString(), item, minutes);
+        public void ToCache<T>(int identifier, T item, int minutes = 0) {
+            ToCache(identifier.ToString(), item, minutes);
         }
 
         public void ToCache<T>(string identifier, T item, int minutes = 0) {
@@ -62,12 +62,12 @@ namespace CysaRio.Framework.Persistence {
             cache.ToCache(identifier, item, minutes);
         }
 
-        public void Remove(int indentifier) {
-            Remove(indentifier.ToString());
+        public void Remove(int identifier) {
+            Remove(identifier.ToString());
         }
 
-        public void Remove(string indentifier) {
-            if (cache.CacheExists(indentifier)) cache.ClearCache(indentifier);
+        public void Remove(string identifier) {
+            if (cache.CacheExists(identifier)) cache.ClearCache(identifier);
         }
     }
 }
