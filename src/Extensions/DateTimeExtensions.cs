@@ -12,21 +12,12 @@ namespace CysaRio.Framework.Extensions {
     public static class DateTimeExtensions {
         public static DateTimeOffset ToProgramTime(this DateTime date, int programId) {
             dynamic program = ServiceLocator.Instance().GetService<ILookupService>().GetProgram(programId);
-            var timeZoneConst = program.TimeZone;
-            TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(timeZoneConst);
-
-            var year = date.Year;
-            var month = date.Month;
-            var day = date.Day;
-            var hour = date.Hour;
-            var minute = date.Minute;
-            var second = date.Second;
-            var millisecond = date.Millisecond;
+            TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(program.TimeZone);
 
             // An Unspecified value keeps its wall-clock fields and gets the zone's offset on that
             // date, daylight saving included, so 14:00 on July 1 in New York becomes 14:00 -04:00.
             if (date.Kind == DateTimeKind.Unspecified) {
-                return new DateTimeOffset(year, month, day, hour, minute, second, millisecond, timeZone.GetUtcOffset(date));
+                return new DateTimeOffset(date.Year, date.Month, date.Day, date.Hour, date.Minute, date.Second, date.Millisecond, timeZone.GetUtcOffset(date));
             } else {
                 // Utc and Local values are converted as instants, so their clock fields change to
                 // the zone's time.
@@ -36,8 +27,7 @@ namespace CysaRio.Framework.Extensions {
 
         public static DateTimeOffset ToProgramTime(this DateTimeOffset date, int programId) {
             dynamic program = ServiceLocator.Instance().GetService<ILookupService>().GetProgram(programId);
-            var timeZoneConst = program.TimeZone;
-            TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(timeZoneConst);
+            TimeZoneInfo timeZone = TimeZoneInfo.FindSystemTimeZoneById(program.TimeZone);
             return TimeZoneInfo.ConvertTime(date, timeZone);
         }
 
@@ -49,8 +39,7 @@ namespace CysaRio.Framework.Extensions {
         public static DateTimeOffset SetMonth(this DateTimeOffset dto, int month) {
             try {
                 if (dto.Month == month) return dto;
-                var diff = dto.Month * -1;
-                return dto.AddMonths(month + diff);
+                return dto.AddMonths(month - dto.Month);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} month to {1}", dto, month), ex);
             }
@@ -63,8 +52,7 @@ namespace CysaRio.Framework.Extensions {
         public static DateTimeOffset SetDay(this DateTimeOffset dto, int day) {
             try {
                 if (dto.Day == day) return dto;
-                var diff = dto.Day * -1;
-                return dto.AddDays(day).AddDays(diff);
+                return dto.AddDays(day).AddDays(-dto.Day);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} day to {1}", dto, day), ex);
             }
@@ -73,8 +61,7 @@ namespace CysaRio.Framework.Extensions {
         public static DateTimeOffset SetYear(this DateTimeOffset dto, int year) {
             try {
                 if (dto.Year == year) return dto;
-                var diff = dto.Year * -1;
-                return dto.AddYears(year + diff);
+                return dto.AddYears(year - dto.Year);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} year to {1}", dto, year), ex);
             }
@@ -87,8 +74,7 @@ namespace CysaRio.Framework.Extensions {
         public static DateTimeOffset SetHour(this DateTimeOffset dto, int hour) {
             try {
                 if (dto.Hour == hour) return dto;
-                var diff = dto.Hour * -1;
-                return dto.AddHours(hour).AddHours(diff);
+                return dto.AddHours(hour).AddHours(-dto.Hour);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} hour to {1}", dto, hour), ex);
             }
@@ -97,8 +83,7 @@ namespace CysaRio.Framework.Extensions {
         public static DateTimeOffset SetMinute(this DateTimeOffset dto, int minute) {
             try {
                 if (dto.Minute == minute) return dto;
-                var diff = dto.Minute * -1;
-                return dto.AddMinutes(minute).AddMinutes(diff);
+                return dto.AddMinutes(minute).AddMinutes(-dto.Minute);
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} minute to {1}", dto, minute), ex);
             }
@@ -107,8 +92,7 @@ namespace CysaRio.Framework.Extensions {
         public static DateTimeOffset SetSecond(this DateTimeOffset dto, int seconds) {
             try {
                 if (dto.Second == seconds) return dto;
-                var diff = dto.Second * -1;
-                return dto.AddSeconds(seconds).AddSeconds(diff);
+                return dto.AddSeconds(seconds).AddSeconds(-dto.Second);
 
             } catch (Exception ex) {
                 throw new Exception(String.Format("Cant set {0} seconds to {1}", dto, seconds), ex);
